@@ -9,7 +9,7 @@ namespace ConsoleApplication4
         [DllImport("visualfortranDll1.dll", EntryPoint = "visualfortranDll1")]
 
         public static extern void visualfortranDll1([MarshalAs(UnmanagedType.R4)] float r1, [MarshalAs(UnmanagedType.R4)] out float num,
-            [MarshalAs(UnmanagedType.LPStr)] StringBuilder nnn,
+            [MarshalAs(UnmanagedType.LPStr)] StringBuilder instr,
             [MarshalAs(UnmanagedType.LPArray)] int[] arr, //传出数组
             [MarshalAs(UnmanagedType.I4)] int aLen,//传出数组的大小
             [MarshalAs(UnmanagedType.LPStr)] StringBuilder outstr,  //传出字符串
